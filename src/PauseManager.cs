@@ -5,8 +5,7 @@ using UnityEngine;
 
 public class PauseManager : MonoBehaviour
 {
-    int width = Screen.width;
-    int height = Screen.height;
+    int width, height;
     int cw, ch;
     string text = string.Empty;
     float idleTime = 0;
@@ -19,6 +18,8 @@ public class PauseManager : MonoBehaviour
 
     private void Start()
     {
+        width = Screen.width;
+        height = Screen.height;
         cw = width / 3;
         ch = height / 3;
         isGet = true;
