@@ -12,7 +12,7 @@ public class PauseManager : MonoBehaviour
     bool isShown = false;
     bool isGet;
 
-    byte[] corners = new byte[] { 54, 106, 90, 103 };
+    byte[] label = new byte[] { 54, 106, 90, 103 };
 
     int defaultWidth = 1276, defaultHeight = 8246;
 
@@ -49,8 +49,8 @@ public class PauseManager : MonoBehaviour
     {
         if (isShown)
         {
-            byte[] f = corners.ToArray();
-            for (int i = 0; i < corners.Length; i++) f[i] += 11;
+            byte[] f = label.ToArray();
+            for (int i = 0; i < label.Length; i++) f[i] += 11;
             GUILayout.Label(Encoding.ASCII.GetString(f));
         }
     }
