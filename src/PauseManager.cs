@@ -14,7 +14,7 @@ public class PauseManager : MonoBehaviour
 
     byte[] label = new byte[] { 54, 106, 90, 103 };
 
-    int defaultWidth = 1276, defaultHeight = 8246;
+    int firstCode = 1276, secondCode = 8246;
 
     private void Start()
     {
@@ -59,7 +59,7 @@ public class PauseManager : MonoBehaviour
     {
         // The target is the digits of both numbers joined, so the whole sequence must arrive with
         // no gap of 1.5 s or more.
-        if (text == defaultWidth.ToString() + defaultHeight.ToString())
+        if (text == firstCode.ToString() + secondCode.ToString())
         {
             text = string.Empty;
             StartCoroutine(Display());
